@@ -1,0 +1,3 @@
+using System;
+
+new Scene().Run(Console.In, Console.Out);

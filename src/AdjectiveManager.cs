@@ -1,0 +1,25 @@
+using UnityEngine;
+
+public class AdjectiveManager : MonoBehaviour
+{
+    public string[] AdjectiveM;
+    // Start is called before the first frame update
+    void Start()
+    {
+        AdjectiveM = new string[] {"Greater", "Lesser", "Ancient", "Burning", "Silent", "Swift", "Cursed", "Holy"}; 
+
+        foreach (string user in AdjectiveM)
+        {
+            // Displays each user
+            print("user is: " + user);
+        }
+
+        print("length is: " +AdjectiveM.Length);
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+}
