@@ -13,9 +13,7 @@ public class AudioManager : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // True on every frame the button is held, so the clip restarts each frame rather than once
-        // per click.
-        if(Input.GetMouseButton(0))
+        if(Input.GetMouseButtonDown(0))
         {
             sound.Play();
         }

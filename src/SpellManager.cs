@@ -25,9 +25,7 @@ public class SpellManager : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // GetMouseButton stays true on every frame the button is held, so a long press rerolls the
-        // spell once per frame.
-        if(Input.GetMouseButton(0))
+        if(Input.GetMouseButtonDown(0))
         {
             OnClickRandomize();
         }

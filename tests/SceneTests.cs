@@ -40,6 +40,27 @@ public class SceneTests
     }
 
     [Fact]
+    public void HeldClickPlaysAndRollsOnce()
+    {
+        StringWriter sound = new StringWriter();
+        Console.SetOut(sound);
+        Scene scene = new Scene();
+        scene.Frame("click");
+        string[] first = scene.Labels();
+        scene.Frame("click");
+
+        Assert.Equal(first, scene.Labels());
+        Assert.Equal("(sound plays)" + Environment.NewLine, sound.ToString());
+
+        scene.spellM.NameObj.text = "";
+        scene.Frame("");
+        scene.Frame("click");
+
+        Assert.NotEqual("", scene.spellM.NameObj.text);
+        Assert.Equal(2, sound.ToString().Split("(sound plays)").Length - 1);
+    }
+
+    [Fact]
     public void EscapeQuitsAfterItsFrame()
     {
         Scene scene = new Scene();

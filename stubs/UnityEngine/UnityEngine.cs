@@ -21,19 +21,21 @@ namespace UnityEngine
 
     public static class Input
     {
-        static bool leftButton;
+        static bool leftButton, leftButtonBefore;
         static HashSet<KeyCode> keys = new HashSet<KeyCode>();
 
         // Called by the start at the beginning of each frame with what is held in it.
         public static void NextFrame(bool leftButtonHeld, params KeyCode[] held)
         {
+            leftButtonBefore = leftButton;
             leftButton = leftButtonHeld;
             keys = new HashSet<KeyCode>(held);
         }
 
-        public static bool GetMouseButton(int button)
+        // True only in the frame in which the button goes down.
+        public static bool GetMouseButtonDown(int button)
         {
-            return button == 0 && leftButton;
+            return button == 0 && leftButton && !leftButtonBefore;
         }
 
         public static bool GetKey(KeyCode key)
