@@ -8,10 +8,10 @@ public class AdjectiveManager : MonoBehaviour
     {
         AdjectiveM = new string[] {"Greater", "Lesser", "Ancient", "Burning", "Silent", "Swift", "Cursed", "Holy"}; 
 
-        foreach (string user in AdjectiveM)
+        foreach (string entry in AdjectiveM)
         {
-            // Displays each user
-            print("user is: " + user);
+            // Displays each entry
+            print("user is: " + entry);
         }
 
         print("length is: " +AdjectiveM.Length);

@@ -10,10 +10,10 @@ public class EffectManager : MonoBehaviour
         // when the scene starts.
         EffectM = new string[] {"Buff", "Boost", "Shadow", "Wall", "Wave","Mana Burn","Mana Drain","Invisibility","Attack Reflector", "Force Field", "Empowering", "Charm", "Turn", "Harmless", "Polymorph", "Create", "Build"}; 
 
-        foreach (string user in EffectM)
+        foreach (string entry in EffectM)
             {
-                // Displays each user
-                print("user is: " + user);
+                // Displays each entry
+                print("user is: " + entry);
             }
         // Logs the count, which bounds the random index SpellManager draws.
         print("length is: " +EffectM.Length);

@@ -8,10 +8,10 @@ public class ElementManager : MonoBehaviour
     {
         ElementM = new string[] {"Fire", "Water", "Earth", "Air", "Ice", "Lightning", "Light", "Darkness"}; 
 
-        foreach (string user in ElementM)
+        foreach (string entry in ElementM)
         {
-            // Displays each user
-            print("user is: " + user);
+            // Displays each entry
+            print("user is: " + entry);
         }
 
         print("length is: " +ElementM.Length);

@@ -10,10 +10,10 @@ public class NameManager : MonoBehaviour
         // the displayed text.
         NameM = new string[] {"Hello", "World","Really"}; 
 
-        foreach (string user in NameM)
+        foreach (string entry in NameM)
         {
-            // Displays each user
-            print("user is: " + user);
+            // Displays each entry
+            print("user is: " + entry);
         }
 
         print("length is: " +NameM.Length);

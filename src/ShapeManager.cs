@@ -11,10 +11,10 @@ public class ShapeManager : MonoBehaviour
         ShapeM = new string[] {"Circle","Square","Ball","Tringle","Retangle","Axe","Sword","Spear", "Arrow", "Bow","Hammer", "Shield", "Horn", "Crossbow", "Knife", "Dagger", "Club", "Morning Star", "Star", "Pentagram", "Skull", "Heart", "Stone", "Lightning", "Bolt", "Lava", "Sickle", "Hook", "Chain", "Halberd", "Cloak", "Clock"}; 
 
         // The debug output writes one console line per entry at startup.
-        foreach (string user in ShapeM)
+        foreach (string entry in ShapeM)
         {
-            // Displays each user
-            print("user is: " + user);
+            // Displays each entry
+            print("user is: " + entry);
         }
         print("length is: " +ShapeM.Length);
     }
